@@ -378,6 +378,9 @@ namespace Kalaha
             System.Drawing.Size si;
             int i, j, xk, yk;
 
+            // The form's auto-scaling resizes the place inside InitializeComponent, before
+            // Initialize has set the form; Initialize calls this again.
+            if (_mainForm == null) return;
             si = _mainForm.bdbPlace.ClientSize;
             x = si.Width;
             y = _mainForm.bdbPlace.ClientSize.Height;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Valvizo.Toolbox.Control;
 using Kalaha.Properties;
 using System.IO;
 
