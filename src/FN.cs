@@ -935,6 +935,9 @@ namespace Kalaha
         {
             FN._mainForm.menShowMoves.Checked =
             Properties.Settings.Default.DisplayMoveInfo = !Properties.Settings.Default.DisplayMoveInfo;
+            if (Properties.Settings.Default.DisplayMoveInfo)
+                DisplayMoveInfo();
+            else HideMoveInfo();
             _mainForm.bdbPlace.Invalidate();
         }
 
@@ -1324,9 +1327,10 @@ namespace Kalaha
         /// </summary>
         internal static void HideMoveInfo()
         {
+            // Hidden also when the move info was just switched off.
+            FN._mainForm.panDisplayMoveInfo.Hide();
             if (Properties.Settings.Default.DisplayMoveInfo)
             {
-                FN._mainForm.panDisplayMoveInfo.Hide();
                 FN._mainForm.stlInfo.Text = "Bereit";
                 Application.DoEvents();
             }
