@@ -94,7 +94,7 @@ namespace Kalaha
                                                  {6,3,3,4,4,3,3,0},
                                                  {5,3,5,5,5,3,0,0},
                                                  {5,3,5,6,5,3,0,0},
-                                                 {6,2,3,4,5,4,3,2},
+                                                 {7,2,3,4,5,4,3,2},
                                                  {7,3,3,4,4,4,3,3},
                                                  {7,3,3,4,5,4,3,3},
                                                  {6,3,5,5,5,5,3,0},
@@ -473,6 +473,7 @@ namespace Kalaha
                     _whoBegins = false;
                     break;
             }
+            _currentPosition.Turn = _whoBegins;
             if (_whoBegins)
             {
                 DisplayMoveInfo("Spieler ist am Zug.");
@@ -914,7 +915,7 @@ namespace Kalaha
 			int cnt = FN._old.Count;
             if (cnt != 0)
             {
-                for (int i = 1; i <= 6; i++)
+                for (int i = 0; i <= 6; i++)
                 {
                     int temp = FN._field[i];
                     FN._field[i] = FN._field[i + 7];
@@ -1046,11 +1047,8 @@ namespace Kalaha
         /// <returns></returns>
         internal static int AddField(int index, int count)
         {
-            // The index wraps once past 13. Index 10 with 5 beans gives 15 - 14 = 1. Only sums
-            // below 28 land inside 0..13.
-            int i = index + count;
-            if (i > 13) i -= 14;
-            return i;
+            // The index wraps past 13 as often as needed. Index 10 with 5 beans gives 15 - 14 = 1.
+            return (index + count) % 14;
         }
 
 

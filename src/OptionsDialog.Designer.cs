@@ -284,6 +284,11 @@ namespace Kalaha
             0,
             0,
             0});
+            this.nudMoveMarking.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.nudMoveMarking.Name = "nudMoveMarking";
             this.hlpOptions.SetShowHelp(this.nudMoveMarking, true);
             this.nudMoveMarking.Size = new System.Drawing.Size(89, 20);
