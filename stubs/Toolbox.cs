@@ -34,10 +34,7 @@ namespace Toolbox {
 		public RadioButton[] Items {
 			get { return _items; }
 			set {
-				foreach (RadioButton item in _items) {
-					item.CheckedChanged -= Item_CheckedChanged;
-				}
-				_items = value ?? new RadioButton[0];
+				_items = value;
 				foreach (RadioButton item in _items) {
 					item.CheckedChanged += Item_CheckedChanged;
 				}
