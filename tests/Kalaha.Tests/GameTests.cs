@@ -167,18 +167,12 @@ namespace Kalaha.Tests {
 		[Fact]
 		public void AnzahlDerBohnenDrawsTheNumbersInTheHoles() {
 			System.Drawing.Rectangle hole = FN.GetFieldRect(0);
-			System.Drawing.Color before = Centre(hole);
+			int x = hole.X + hole.Width / 2 - 8, y = hole.Y + hole.Height / 2;
+			System.Drawing.Color before = Pixel(x, y);
 			Window.menShowNumber.PerformClick();
 			Assert.True(Settings.Default.ShowNumber);
 			Assert.True(Window.menShowNumber.Checked);
-			Assert.NotEqual(before, Centre(hole));
-		}
-
-		System.Drawing.Color Centre(System.Drawing.Rectangle r) {
-			using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Window.bdbPlace.Width, Window.bdbPlace.Height)) {
-				Window.bdbPlace.DrawToBitmap(bitmap, new System.Drawing.Rectangle(System.Drawing.Point.Empty, bitmap.Size));
-				return bitmap.GetPixel(r.X + r.Width / 2 - 8, r.Y + r.Height / 2);
-			}
+			Assert.NotEqual(before, Pixel(x, y));
 		}
 
 		[Fact]

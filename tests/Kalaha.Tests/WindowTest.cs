@@ -127,9 +127,16 @@ namespace Kalaha.Tests {
 		/// </summary>
 		protected Color Pixel(int hole) {
 			Rectangle r = FN.GetFieldRect(hole);
+			return Pixel(r.X + r.Width / 2, r.Y + r.Height / 6);
+		}
+
+		/// <summary>
+		/// The colour of the board's painting at a point of the board.
+		/// </summary>
+		protected Color Pixel(int x, int y) {
 			using (Bitmap bitmap = new Bitmap(Window.bdbPlace.Width, Window.bdbPlace.Height)) {
 				Window.bdbPlace.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
-				return bitmap.GetPixel(r.X + r.Width / 2, r.Y + r.Height / 6);
+				return bitmap.GetPixel(x, y);
 			}
 		}
 
