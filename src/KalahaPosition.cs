@@ -184,9 +184,9 @@ namespace Kalaha {
 				case 13:
 					break;
 				default:
-					// A last stone landing in an empty hole takes itself and the opposite hole's
-					// stones.
-					if ((Board[end] == 1) && (Board[opposite] != 0)) {
+					// A last stone landing in an empty hole of the mover's own row takes itself and
+					// the opposite hole's stones.
+					if ((Board[end] == 1) && (Board[opposite] != 0) && (Turn == (end < 6))) {
 						// The capture goes to the mover's store: 6 when Turn is true, 13
 						// otherwise.
 						int opponent = Turn ? 6 : 13;

@@ -31,7 +31,7 @@ namespace Kalaha.Tests {
 		}
 
 		[Fact]
-		public void LastBeanInAnEmptyHoleCapturesTheOppositeHoleIntoTheMoversStore() {
+		public void LastBeanInAnEmptyOwnHoleCapturesTheOppositeHoleIntoTheMoversStore() {
 			KalahaPosition player = Position(true, 1, 0, 3, 3, 3, 3, 0, 3, 3, 3, 3, 5, 3, 0);
 			player.MakeMove(new KalahaMove(0));
 			Assert.Equal(new[] { 0, 0, 3, 3, 3, 3, 6, 3, 3, 3, 3, 0, 3, 0 }, player.Board);
@@ -39,6 +39,11 @@ namespace Kalaha.Tests {
 			KalahaPosition computer = Position(false, 3, 3, 3, 3, 4, 3, 0, 1, 0, 3, 3, 3, 3, 0);
 			computer.MakeMove(new KalahaMove(7));
 			Assert.Equal(new[] { 3, 3, 3, 3, 0, 3, 0, 0, 0, 3, 3, 3, 3, 5 }, computer.Board);
+
+			// An empty hole of the opponent's row takes nothing.
+			KalahaPosition across = Position(true, 3, 3, 3, 3, 3, 3, 0, 3, 0, 3, 3, 3, 3, 0);
+			across.MakeMove(new KalahaMove(5));
+			Assert.Equal(new[] { 3, 3, 3, 3, 3, 0, 1, 4, 1, 3, 3, 3, 3, 0 }, across.Board);
 		}
 
 		[Fact]
