@@ -437,7 +437,10 @@ namespace Kalaha
                 yk = _xy[j, 1];
                 GraphicsPath g = new GraphicsPath();
                 g.AddEllipse(xk - _xx, yk - _yy, _xx * 2, _yy * 2);
+                if (_regions[j] != null)
+                    _regions[j].Dispose();
                 _regions[j] = new Region(g);
+                g.Dispose();
             }
             DisplayMoveInfo();
         }
@@ -504,8 +507,8 @@ namespace Kalaha
             Color fieldShadeColor;
             LinearGradientBrush brush;
 
-            e.Graphics.FillRectangle( //fill window -> background
-                new SolidBrush(Properties.Settings.Default.ColorBackground), e.ClipRectangle);
+            using (SolidBrush background = new SolidBrush(Properties.Settings.Default.ColorBackground))
+                e.Graphics.FillRectangle(background, e.ClipRectangle); //fill window -> background
             showNumber = Properties.Settings.Default.ShowNumber;
 
             for (i = 0; i < _regions.Length; i++)
@@ -563,6 +566,7 @@ namespace Kalaha
                 brush = new LinearGradientBrush(
                         rect, fieldColor, fieldShadeColor, LinearGradientMode.ForwardDiagonal);
                 e.Graphics.FillRegion(brush, _regions[i]);
+                brush.Dispose();
 
                 DrawBeans(e.Graphics, _field[i], _xy[i, 0], _xy[i, 1], showNumber);
             }
@@ -659,14 +663,17 @@ namespace Kalaha
             // The number circle is 23 pixels wide and centred on the hole; OFFSET / 2 is 11 by
             // integer division.
             Rectangle rect = new Rectangle(x - OFFSET / 2, y - OFFSET / 2, OFFSET, OFFSET);
-            g.FillEllipse(new SolidBrush(beanShade), rect);
-            g.DrawEllipse(new Pen(bean), rect);
+            using (SolidBrush brush = new SolidBrush(beanShade))
+                g.FillEllipse(brush, rect);
+            using (Pen pen = new Pen(bean))
+                g.DrawEllipse(pen, rect);
             StringFormat sf;
             using (sf = new StringFormat())
             {
                 sf.Alignment = sf.LineAlignment = StringAlignment.Center;
-                g.DrawString(text, font,
-                        new SolidBrush(textColor), rect, sf);
+                using (SolidBrush brush = new SolidBrush(textColor))
+                    g.DrawString(text, font,
+                        brush, rect, sf);
             }
         }
 
@@ -709,6 +716,7 @@ namespace Kalaha
                         beanShade, bean,
                         LinearGradientMode.ForwardDiagonal);
                     g.FillEllipse(brush, rect);
+                    brush.Dispose();
                 }
             }
         }
@@ -740,6 +748,7 @@ namespace Kalaha
             brush = new LinearGradientBrush(
                         rect, field, fieldShade, LinearGradientMode.ForwardDiagonal);
             g.FillEllipse(brush, rect);
+            brush.Dispose();
         }
 
         /// <summary>

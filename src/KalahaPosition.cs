@@ -60,6 +60,7 @@ namespace Kalaha {
 				Application.DoEvents();
 				Thread.Sleep(100);
 			}
+			t.Dispose();
 		}
 
 		protected internal virtual void OnPerformMove(MoveEventArgs e) {

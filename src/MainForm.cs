@@ -241,18 +241,21 @@ namespace Kalaha
                 this.bdbPlace.Invalidate();
                 FN.SetMenu();
             }
+            g.Dispose();
         }
 
         private void menShowOldMoves_Click(System.Object sender,System.EventArgs e)
         {
             OldMovesDialog g = new OldMovesDialog();
             g.ShowDialog(this);
+            g.Dispose();
         }
 
         private void menStatistic_Click(System.Object sender,System.EventArgs e)
         {
             StatisticDialog g = new StatisticDialog();
             g.ShowDialog(this);
+            g.Dispose();
         }
 
         private void menShowNumber_Click(System.Object sender,System.EventArgs e)

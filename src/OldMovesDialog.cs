@@ -14,7 +14,8 @@ namespace Kalaha {
                 return;
             }
             // Repaints the configured background each time.
-            e.Graphics.FillRectangle(new SolidBrush(Settings.Default.ColorBackground), pict.ClientRectangle);
+            using (SolidBrush brush = new SolidBrush(Settings.Default.ColorBackground))
+                e.Graphics.FillRectangle(brush, pict.ClientRectangle);
             FN.DrawField(e.Graphics, pict.ClientRectangle);
             // Empty pits and the two stores without start text show no number.
             if (pict.Text != "0" && pict.Text != "") {

@@ -179,7 +179,8 @@ namespace Kalaha
             {
                 // The background is painted from _background, not from the box's BackColor, so a
                 // new background shows after an Invalidate.
-                e.Graphics.FillRectangle(new SolidBrush(_background), drawBox.ClientRectangle);
+                using (SolidBrush brush = new SolidBrush(_background))
+                    e.Graphics.FillRectangle(brush, drawBox.ClientRectangle);
                 Color backColor = Color.Empty, foreColor = Color.Empty;
                 switch (drawBox.Text)
                 {
@@ -230,7 +231,7 @@ namespace Kalaha
                 {
                     Color userColor = GetColor(color.FieldColor);
                     if (userColor.IsKnownColor)
-                        colorIndex = cmbSelectColor.FindStringExact(userColor.Name);
+                        colorIndex = Math.Max(0, cmbSelectColor.FindStringExact(userColor.Name));
                 }
 
                 // The flag stops this programmatic selection from being handled as a user choice,
@@ -253,13 +254,15 @@ namespace Kalaha
                 if (color != null)
                 {
                     Color userColor = GetColor(color.FieldColor);
-                    e.Graphics.FillRectangle(new SolidBrush(userColor), new Rectangle(e.Bounds.X, e.Bounds.Y, 16, e.Bounds.Height));
+                    using (SolidBrush brush = new SolidBrush(userColor))
+                        e.Graphics.FillRectangle(brush, new Rectangle(e.Bounds.X, e.Bounds.Y, 16, e.Bounds.Height));
                     StringFormat format = new StringFormat();
                     try
                     {
                         format.LineAlignment = StringAlignment.Center;
                         RectangleF bounds = new RectangleF(e.Bounds.X + 20, e.Bounds.Y, e.Bounds.Width - 20, e.Bounds.Height);
-                        e.Graphics.DrawString(color.Text, e.Font, new SolidBrush(e.ForeColor), bounds, format);
+                        using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                            e.Graphics.DrawString(color.Text, e.Font, brush, bounds, format);
                     }
                     finally  {   if (format != null) ((IDisposable)format).Dispose();   }
                 }
@@ -281,7 +284,8 @@ namespace Kalaha
 
                 if (item is Color)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush((Color)item), new Rectangle(e.Bounds.X, e.Bounds.Y, 16, e.Bounds.Height));
+                    using (SolidBrush brush = new SolidBrush((Color)item))
+                        e.Graphics.FillRectangle(brush, new Rectangle(e.Bounds.X, e.Bounds.Y, 16, e.Bounds.Height));
                     offset += 20;
                     content = ((Color)item).Name;
                 }
@@ -291,7 +295,8 @@ namespace Kalaha
                 {
                     format.LineAlignment = StringAlignment.Center;
                     RectangleF bounds = new RectangleF(e.Bounds.X + offset, e.Bounds.Y, e.Bounds.Width - offset, e.Bounds.Height);
-                    e.Graphics.DrawString(content, e.Font, new SolidBrush(e.ForeColor), bounds, format);
+                    using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                        e.Graphics.DrawString(content, e.Font, brush, bounds, format);
                 }
                 finally { if (format != null) ((IDisposable)format).Dispose(); }
             }
@@ -350,6 +355,7 @@ namespace Kalaha
                     panColors.Invalidate(true);
                     Item_Change(null, null);
                 }
+                dialog.Dispose();
             }
 
 

@@ -183,7 +183,8 @@ namespace Kalaha {
 			// Player share in degrees, truncated. For example, 3 player wins and 1 computer win
 			// give 3*360/4 = 270. With no games, each side gets half.
 			int iWon = total == 0 ? 180 : (FN.GamesWonPlayer * 360 / total);
-			g.FillRectangle(new SolidBrush(panStatistic.BackColor), bB);
+			using (SolidBrush brush = new SolidBrush(panStatistic.BackColor))
+				g.FillRectangle(brush, bB);
 			// The shadow is drawn first, 4 px lower right in darker colours. The pie is then drawn
 			// over it at the original place.
 			bB.Offset(4, 4);
