@@ -16,7 +16,7 @@ namespace Kalaha
         /// <summary>
         /// Own region structure.
         /// </summary>
-        private class CurrectField
+        private class CurrentField
         {
             internal bool IsMarkMoveEnd
             {
@@ -250,7 +250,7 @@ namespace Kalaha
         /// <summary>
         /// Own class for controling region animation.
         /// </summary>
-        static CurrectField _reg = null;
+        static CurrentField _reg = null;
 
         /// <summary>
         /// Proposed field by move using.
@@ -363,7 +363,7 @@ namespace Kalaha
             _field = _currentPosition.Board;
             _currentPosition.PerformMove += new KalahaPosition.PerformMoveEvent(CurrentPosition_PerformMove);
             _old = new List<OldFieldInfo>();
-            _reg = new CurrectField();
+            _reg = new CurrentField();
             ResizePlace();
             NewGame();
         }
@@ -1067,7 +1067,7 @@ namespace Kalaha
         /// Move with mouse on field.
         /// </summary>
         /// <param name="e">Mouse event args.</param>
-        internal static void MauseUp(MouseEventArgs e)
+        internal static void MouseUp(MouseEventArgs e)
         {
             if (_currentPosition.Turn)
             {

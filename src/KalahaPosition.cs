@@ -15,7 +15,7 @@ namespace Kalaha {
 		/// Static, so it is shared by every instance and set by the last constructor that received
 		/// a count.
 		/// </summary>
-		protected internal static int StartBones;
+		protected internal static int StartStones;
 
 		public delegate void PerformMoveEvent(object sender, MoveEventArgs e);
 		public event PerformMoveEvent PerformMove;
@@ -26,19 +26,19 @@ namespace Kalaha {
 
 		public KalahaPosition(int initialStones)
 			: this() {
-			StartBones = initialStones;
+			StartStones = initialStones;
 			for (int i = 0; i < 6; i++) {
-				Board[i] = StartBones;
+				Board[i] = StartStones;
 			}
 			for (int i = 7; i < 13; i++) {
-				Board[i] = StartBones;
+				Board[i] = StartStones;
 			}
 		}
 
 		/// <summary>
 		/// Scored from the Turn-true side's view. For example, stores of 20 and 17 give 30.
 		/// </summary>
-		protected internal override int ValueRenamed() {
+		protected internal override int Value() {
 			return 10 * (Board[6] - Board[13]);
 		}
 
@@ -155,7 +155,7 @@ namespace Kalaha {
 			KalahaMove km = m;
 
 			int hole = km.FromHole;
-			int bones = Board[hole];
+			int stones = Board[hole];
 			Board[hole] = 0;
 			MoveTag tag = Turn ? MoveTag.Player : MoveTag.Computer;
 			if (withPerformMove) {
@@ -165,7 +165,7 @@ namespace Kalaha {
 
 			int end = 0;
 			// Sowing wraps from 13 to 0 and drops stones into both stores.
-			for (int i = bones; i > 0; i--) {
+			for (int i = stones; i > 0; i--) {
 				hole = hole + 1;
 				if (hole > 13) {
 					hole = hole - 14;
@@ -190,7 +190,7 @@ namespace Kalaha {
 					if ((Board[end] == 1) && (Board[opposite] != 0) && (Turn == (end < 6))) {
 						// The capture goes to the mover's store: 6 when Turn is true, 13
 						// otherwise.
-						int opponent = Turn ? 6 : 13;
+						int store = Turn ? 6 : 13;
 						int beans = Board[opposite] + Board[end];
 
 						Board[opposite] = 0;
@@ -200,9 +200,9 @@ namespace Kalaha {
 							DoPause();
 						}
 
-						Board[opponent] = Board[opponent] + beans;
+						Board[store] = Board[store] + beans;
 						if (withPerformMove) {
-							OnPerformMove(new MoveEventArgs(MoveEventKind.Next, tag, opponent));
+							OnPerformMove(new MoveEventArgs(MoveEventKind.Next, tag, store));
 							DoPause();
 						}
 					}

@@ -149,7 +149,7 @@ namespace Kalaha
                 // Only the left button performs a move, and only on release, not on press.
                 case MouseButtons.Left:
                     // Mausknopf wird nach dem Klicken des Loches losgelöst
-                    FN.MauseUp(e);
+                    FN.MouseUp(e);
                     break;
                 case MouseButtons.Right:
                     // Markierung des Anzeigefeldes löschen
@@ -227,11 +227,11 @@ namespace Kalaha
         private void menOptions_Click(System.Object sender,System.EventArgs e)
         {
             // Einstellungsdialog öffnen, bei Bestätigung Einstellungen übernehmen
-            OptionsDialog g = new OptionsDialog();
+            OptionsDialog dialog = new OptionsDialog();
             // Settings are applied only when the dialog returns OK. The menu check marks are then
             // read back from Settings, because the dialog may have changed DisplayMoveInfo or
             // ShowNumber.
-            if (g.ShowDialog(this) == DialogResult.OK)
+            if (dialog.ShowDialog(this) == DialogResult.OK)
             {
                 FN.SetWhoMoves();
                 this.menShowMoves.Checked = Settings.Default.DisplayMoveInfo;
@@ -241,21 +241,21 @@ namespace Kalaha
                 this.bdbPlace.Invalidate();
                 FN.SetMenu();
             }
-            g.Dispose();
+            dialog.Dispose();
         }
 
         private void menShowOldMoves_Click(System.Object sender,System.EventArgs e)
         {
-            OldMovesDialog g = new OldMovesDialog();
-            g.ShowDialog(this);
-            g.Dispose();
+            OldMovesDialog dialog = new OldMovesDialog();
+            dialog.ShowDialog(this);
+            dialog.Dispose();
         }
 
         private void menStatistic_Click(System.Object sender,System.EventArgs e)
         {
-            StatisticDialog g = new StatisticDialog();
-            g.ShowDialog(this);
-            g.Dispose();
+            StatisticDialog dialog = new StatisticDialog();
+            dialog.ShowDialog(this);
+            dialog.Dispose();
         }
 
         private void menShowNumber_Click(System.Object sender,System.EventArgs e)

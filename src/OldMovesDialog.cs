@@ -45,12 +45,12 @@ namespace Kalaha {
 
             // Pits 00 to 13 map to controls named bdbField00..bdbField13 and to fi.Fields[0..13];
             // a missing control is skipped, so Fields must hold at least 14 entries.
-            for (int zf = 0; zf < 14; zf++) {
+            for (int hole = 0; hole < 14; hole++) {
                 int ndx = panPlace.Controls.IndexOfKey(
-                  string.Format("bdbField{0:00}", zf));
+                  string.Format("bdbField{0:00}", hole));
                 if (ndx != -1) {
                     Control ctrl = panPlace.Controls[ndx];
-                    ctrl.Text = fi.Fields[zf].ToString();
+                    ctrl.Text = fi.Fields[hole].ToString();
                     ctrl.Invalidate();
                 }
             }

@@ -176,27 +176,27 @@ namespace Kalaha {
 
 		private void panStatistic_Paint(object sender, PaintEventArgs e) {
 			Graphics g = e.Graphics;
-			Rectangle bB = panStatistic.ClientRectangle;
+			Rectangle bounds = panStatistic.ClientRectangle;
 			// Leaves a 5 px margin inside the panel so the shifted shadow still fits.
-			bB.Inflate(-5, -5);
+			bounds.Inflate(-5, -5);
 			int total = FN.GamesWonPlayer + FN.GamesWonComputer;
 			// Player share in degrees, truncated. For example, 3 player wins and 1 computer win
 			// give 3*360/4 = 270. With no games, each side gets half.
-			int iWon = total == 0 ? 180 : (FN.GamesWonPlayer * 360 / total);
+			int playerDegrees = total == 0 ? 180 : (FN.GamesWonPlayer * 360 / total);
 			using (SolidBrush brush = new SolidBrush(panStatistic.BackColor))
-				g.FillRectangle(brush, bB);
+				g.FillRectangle(brush, bounds);
 			// The shadow is drawn first, 4 px lower right in darker colours. The pie is then drawn
 			// over it at the original place.
-			bB.Offset(4, 4);
-			g.FillPie(Brushes.Teal, bB, 180, iWon);
-			g.DrawPie(Pens.Black, bB, 180, iWon);
-			g.FillPie(Brushes.Green, bB, 180 + iWon, 360 - iWon);
-			g.DrawPie(Pens.Black, bB, 180 + iWon, 360 - iWon);
-			bB.Offset(-4, -4);
-			g.FillPie(Brushes.Cyan, bB, 180, iWon);
-			g.DrawPie(Pens.Black, bB, 180, iWon);
-			g.FillPie(Brushes.Lime, bB, 180 + iWon, 360 - iWon);
-			g.DrawPie(Pens.Black, bB, 180 + iWon, 360 - iWon);
+			bounds.Offset(4, 4);
+			g.FillPie(Brushes.Teal, bounds, 180, playerDegrees);
+			g.DrawPie(Pens.Black, bounds, 180, playerDegrees);
+			g.FillPie(Brushes.Green, bounds, 180 + playerDegrees, 360 - playerDegrees);
+			g.DrawPie(Pens.Black, bounds, 180 + playerDegrees, 360 - playerDegrees);
+			bounds.Offset(-4, -4);
+			g.FillPie(Brushes.Cyan, bounds, 180, playerDegrees);
+			g.DrawPie(Pens.Black, bounds, 180, playerDegrees);
+			g.FillPie(Brushes.Lime, bounds, 180 + playerDegrees, 360 - playerDegrees);
+			g.DrawPie(Pens.Black, bounds, 180 + playerDegrees, 360 - playerDegrees);
 		}
 	}
 }

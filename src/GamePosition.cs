@@ -14,7 +14,7 @@ namespace Kalaha {
 			set { _turn = value; }
 		}
 
-		protected internal abstract int ValueRenamed();
+		protected internal abstract int Value();
 		protected internal abstract void MakeMove(KalahaMove m);
 		protected internal abstract GamePosition Copy();
 		protected abstract List<KalahaMove> NextPossibleMoves();
@@ -39,7 +39,7 @@ namespace Kalaha {
 			// && binds tighter than ||: a depth of zero only stops the search if Unclear() is
 			// false. No moves always stops it.
 			if (depth <= 0 && !Unclear() || moves == null || moves.Count == 0) {
-				return ValueRenamed();
+				return Value();
 			}
 
 			foreach (KalahaMove m in moves) {
