@@ -375,14 +375,12 @@ namespace Kalaha
         {
             int x, y;
             float x0, y0, xy, yy, z, yh;
-            System.Drawing.Size si;
             int i, j, xk, yk;
 
             // The form's auto-scaling resizes the place inside InitializeComponent, before
             // Initialize has set the form; Initialize calls this again.
             if (_mainForm == null) return;
-            si = _mainForm.bdbPlace.ClientSize;
-            x = si.Width;
+            x = _mainForm.bdbPlace.ClientSize.Width;
             y = _mainForm.bdbPlace.ClientSize.Height;
 
             // to draw ellipses
@@ -424,8 +422,8 @@ namespace Kalaha
             }
             for (j = 0; j <= 13; j++)
             {
-                _xy[j, 2] = (int)((float)_xy[j, 0] / 3.3);
-                _xy[j, 3] = (int)((float)_xy[j, 1] / 3.3);
+                _xy[j, 2] = (int)(_xy[j, 0] / 3.3);
+                _xy[j, 3] = (int)(_xy[j, 1] / 3.3);
             }
             // The vertical radius grows by 20 % only after all centres are placed, so ellipses
             // become taller without moving. GetFieldRect uses this enlarged _yy; for _yy = 50 the
@@ -667,8 +665,7 @@ namespace Kalaha
                 g.FillEllipse(brush, rect);
             using (Pen pen = new Pen(bean))
                 g.DrawEllipse(pen, rect);
-            StringFormat sf;
-            using (sf = new StringFormat())
+            using (StringFormat sf = new StringFormat())
             {
                 sf.Alignment = sf.LineAlignment = StringAlignment.Center;
                 using (SolidBrush brush = new SolidBrush(textColor))
@@ -921,8 +918,7 @@ namespace Kalaha
         /// </summary>
         internal static void Swap()
         {
-			int cnt = FN._old.Count;
-            if (cnt != 0)
+            if (FN._old.Count != 0)
             {
                 for (int i = 0; i <= 6; i++)
                 {
@@ -1192,8 +1188,6 @@ namespace Kalaha
         /// <param name="e">Argumrnts.</param>
         internal static void CurrentPosition_PerformMove(object sender, MoveEventArgs e)
         {
-            Rectangle r;
-
             // A move event repaints any proposed hole, so the proposal colour is drawn afresh
             // while the move runs.
             if (_proposeField != -1)
@@ -1235,8 +1229,7 @@ namespace Kalaha
                 }
                 _reg.To = e.Index;
             }
-            r = GetFieldRect(e.Index);
-            _mainForm.bdbPlace.Invalidate(r);
+            _mainForm.bdbPlace.Invalidate(GetFieldRect(e.Index));
             // Update paints the invalidated hole at once, so each sowing step is visible while the
             // move runs synchronously.
             _mainForm.bdbPlace.Update();

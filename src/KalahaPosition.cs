@@ -152,9 +152,7 @@ namespace Kalaha {
 		}
 
 		private void MakeMove(KalahaMove m, bool withPerformMove) {
-			KalahaMove km = m;
-
-			int hole = km.FromHole;
+			int hole = m.FromHole;
 			int stones = Board[hole];
 			Board[hole] = 0;
 			MoveTag tag = Turn ? MoveTag.Player : MoveTag.Computer;

@@ -73,7 +73,7 @@ namespace Kalaha
         {
             // The background colour also has to reach the BackColor of the preview panel and its
             // four boxes, so it is handled here instead of in the reflection loop.
-            if ((int)fieldColor == (int)FieldColors.Background)
+            if (fieldColor == FieldColors.Background)
             {
                 _background = panColors.BackColor = bdbProposal.BackColor = bdbColorMoveDisplayComputer.BackColor = bdbMoveDisplayPlayer.BackColor = bdbField.BackColor = color;
                 return;
@@ -204,7 +204,7 @@ namespace Kalaha
 
                 FN.DrawField(e.Graphics, drawBox.ClientRectangle, backColor, foreColor);
 
-                int beanX = (int)(drawBox.Width / 2f), beanY = (int)(drawBox.Height / 2f);
+                int beanX = drawBox.Width / 2, beanY = drawBox.Height / 2;
                 // Seven beans are drawn around the centre of the box.
                 FN.DrawBeans(e.Graphics, 7, beanX, beanY, false, _bean , _beanShade);
                 // Only the plain field preview shows a bean count, using the text colour.
@@ -256,15 +256,13 @@ namespace Kalaha
                     Color userColor = GetColor(color.FieldColor);
                     using (SolidBrush brush = new SolidBrush(userColor))
                         e.Graphics.FillRectangle(brush, new Rectangle(e.Bounds.X, e.Bounds.Y, 16, e.Bounds.Height));
-                    StringFormat format = new StringFormat();
-                    try
+                    using (StringFormat format = new StringFormat())
                     {
                         format.LineAlignment = StringAlignment.Center;
                         RectangleF bounds = new RectangleF(e.Bounds.X + 20, e.Bounds.Y, e.Bounds.Width - 20, e.Bounds.Height);
                         using (SolidBrush brush = new SolidBrush(e.ForeColor))
                             e.Graphics.DrawString(color.Text, e.Font, brush, bounds, format);
                     }
-                    finally  {   if (format != null) ((IDisposable)format).Dispose();   }
                 }
             }
         }
@@ -290,15 +288,13 @@ namespace Kalaha
                     content = ((Color)item).Name;
                 }
 
-                StringFormat format = new StringFormat();
-                try
+                using (StringFormat format = new StringFormat())
                 {
                     format.LineAlignment = StringAlignment.Center;
                     RectangleF bounds = new RectangleF(e.Bounds.X + offset, e.Bounds.Y, e.Bounds.Width - offset, e.Bounds.Height);
                     using (SolidBrush brush = new SolidBrush(e.ForeColor))
                         e.Graphics.DrawString(content, e.Font, brush, bounds, format);
                 }
-                finally { if (format != null) ((IDisposable)format).Dispose(); }
             }
         }
         /// <summary>
