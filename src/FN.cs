@@ -754,11 +754,11 @@ namespace Kalaha
         internal static void SetWhoMoves()
         {
             _mainForm.menGameStartSwap.Checked =
-                        (Properties.Settings.Default.GameStart == 0);
+                        (Properties.Settings.Default.GameStart == (int)MoveTag.InTurn);
             _mainForm.menPlayerStartAlways.Checked =
-                        (Properties.Settings.Default.GameStart == 1);
+                        (Properties.Settings.Default.GameStart == (int)MoveTag.Player);
             _mainForm.menComputerStartAlways.Checked =
-                        (Properties.Settings.Default.GameStart == 2);
+                        (Properties.Settings.Default.GameStart == (int)MoveTag.Computer);
         }
 
         /// <summary>
@@ -837,7 +837,7 @@ namespace Kalaha
         /// </summary>
         internal static void GameStartSwap()
         {
-            Properties.Settings.Default.GameStart = 0;
+            Properties.Settings.Default.GameStart = (int)MoveTag.InTurn;
             SetWhoMoves();
             SetMenu();
         }
@@ -847,7 +847,7 @@ namespace Kalaha
         /// </summary>
         internal static void PlayerStartAlways()
         {
-            Properties.Settings.Default.GameStart = 1;
+            Properties.Settings.Default.GameStart = (int)MoveTag.Player;
             SetWhoMoves();
             SetMenu();
         }
@@ -857,7 +857,7 @@ namespace Kalaha
         /// </summary>
         internal static void ComputerStartAlways()
         {
-            Properties.Settings.Default.GameStart = 2;
+            Properties.Settings.Default.GameStart = (int)MoveTag.Computer;
             SetWhoMoves();
             SetMenu();
         }

@@ -1,5 +1,3 @@
-using System.Drawing; using Toolbox;
-//–––––
 namespace Kalaha {
     /// <summary>
     /// Named colours for drawing the board, beans, move displays, proposals and text.
@@ -11,17 +9,17 @@ namespace Kalaha {
         MoveDisplayComputer, MoveDisplayComputerShade,
         Proposal, ProposalShade,
         Text
-    } // «FieldColors»
+    }
 
     public enum MoveTag {
         InTurn, Player, Computer, Proposal
-    } // «MoveTag»
+    }
 
     /// <summary>
     /// Stages of one animated move, from its start through each step to its end.
     /// </summary>
     public enum MoveEventKind {
         Begin, Next, End
-    } // «MoveEventKind»
+    }
 
-} // «Kalaha»
+}

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Kalaha.Tests {
 	/// <summary>
-	/// Jobs 14-17 and 19: options, history, statistics, help and closing.
+	/// Options, history, statistics, help and closing.
 	/// </summary>
 	public class DialogTests : WindowTest {
 		[Fact]

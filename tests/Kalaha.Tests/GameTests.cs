@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Kalaha.Tests {
 	/// <summary>
-	/// Jobs 1-13: the game in the main window, through its menus and mouse.
+	/// The game in the main window, through its menus and mouse.
 	/// </summary>
 	public class GameTests : WindowTest {
 		static readonly int[] StartBoard = { 3, 3, 3, 3, 3, 3, 0, 3, 3, 3, 3, 3, 3, 0 };
@@ -101,7 +101,7 @@ namespace Kalaha.Tests {
 		[Fact]
 		public void WhoBeginsTheNextGameFollowsTheChosenEntry() {
 			Window.menComputerStartAlways.PerformClick();
-			Assert.Equal(2, Settings.Default.GameStart);
+			Assert.Equal((int)MoveTag.Computer, Settings.Default.GameStart);
 			Assert.True(Window.menComputerStartAlways.Checked);
 			Assert.False(Window.menPlayerStartAlways.Checked);
 			NewGame();

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Kalaha.Tests {
 	/// <summary>
-	/// The parts of the Toolbox stand-in that jobs 7, 14 and 18 run through.
+	/// The parts of the Toolbox stand-in that the options dialog and the information entry run through.
 	/// </summary>
 	public class ToolboxTests : WindowTest {
 		[Fact]
@@ -32,7 +32,7 @@ namespace Kalaha.Tests {
 			Assert.False(okBefore);
 			Assert.Equal(2, chosen);
 			Assert.True(okAfter);
-			Assert.Equal(2, Settings.Default.GameStart);
+			Assert.Equal((int)MoveTag.Computer, Settings.Default.GameStart);
 			Assert.True(Window.menComputerStartAlways.Checked);
 		}
 

@@ -25,7 +25,7 @@ namespace Kalaha.Tests {
 			Settings.Default.Reset();
 			Settings.Default.MoveMarking = 1;
 			// The player begins every test's first game, whatever the games before alternated.
-			Settings.Default.GameStart = 1;
+			Settings.Default.GameStart = (int)MoveTag.Player;
 			// The real pointer stays off the board, so that only the test's mouse events count.
 			Cursor.Position = new Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
 			Window = OpenWindow();
