@@ -277,6 +277,11 @@ namespace Kalaha
         /// </summary>
         static bool _firstMovePlayer = true;
 
+        /// <summary>
+        /// True while a player move is shown, so a click meanwhile makes no second move.
+        /// </summary>
+        static bool _moving = false;
+
         #endregion
 
         #region Property's
@@ -1065,10 +1070,10 @@ namespace Kalaha
         /// <param name="e">Mouse event args.</param>
         internal static void MouseUp(MouseEventArgs e)
         {
-            if (_currentPosition.Turn)
+            if (_currentPosition.Turn && !_moving)
             {
                 // Only holes 0 to 5 on the player's row respond to a click, and only on the
-                // player's turn.
+                // player's turn, when no move is being shown.
                 for (int i = 0; i < 6; i++)
                 {
                     if (FN._regions[i].IsVisible(e.Location))
@@ -1082,7 +1087,9 @@ namespace Kalaha
                             _proposeField = -1;
                         }
 						FN.SetMenu(true);
+                        FN._moving = true;
                         FN._currentPosition.MakeMove(i);                       
+                        FN._moving = false;
                         FN._mainForm.tslPlayerCount.Text = FN._field[6].ToString();
 						FN.SetMenu(false);
                         // The first entry of a player's turn is marked FirstMove, so undo rolls

@@ -30,7 +30,11 @@ namespace Kalaha.Tests {
 		[Fact]
 		public void PlayerMoveSowsStepByStepAndTheLastBeanInTheStoreGivesAnotherTurn() {
 			List<MoveEventKind> steps = new List<MoveEventKind>();
-			Position.PerformMove += (sender, e) => steps.Add(e.Kind);
+			// A click on another hole while the last bean is shown sows nothing.
+			Position.PerformMove += (sender, e) => {
+				steps.Add(e.Kind);
+				if (e.Kind == MoveEventKind.Next && e.Index == 6) Click(5);
+			};
 			Click(3);
 			Assert.Equal(new[] { 3, 3, 3, 0, 4, 4, 1, 3, 3, 3, 3, 3, 3, 0 }, Board);
 			Assert.Equal(new[] { MoveEventKind.Begin, MoveEventKind.Next, MoveEventKind.Next, MoveEventKind.Next, MoveEventKind.End }, steps.ToArray());
